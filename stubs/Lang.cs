@@ -95,15 +95,35 @@ namespace Java.Lang {
 			: base (javaReference, transfer)
 		{
 		}
+
+		public Boolean (bool value)
+			: base (JNIEnv.NewLocalRef (value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public bool BooleanValue ()
+		{
+			return (bool) JNIEnv.Target (Handle)!;
+		}
 	}
 }
 
 namespace Android.Gms.Tasks {
 	[Register ("com/google/android/gms/tasks/Task", DoNotGenerateAcw = true)]
 	public class Task : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/gms/tasks/Task", typeof (Task));
+
 		protected Task (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
+		}
+
+		/// <summary>The task's result, wrapped as the peer type of its Java class.</summary>
+		public unsafe Java.Lang.Object? Result {
+			get {
+				var result = _members.InstanceMethods.InvokeVirtualObjectMethod ("getResult.()Ljava/lang/Object;", this, null);
+				return GetObject<Java.Lang.Object> (result.Handle, JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Xunit;
 using JavaCrashlytics = com.google.firebase.crashlytics.FirebaseCrashlytics;
+using JavaKeysAndValues = com.google.firebase.crashlytics.CustomKeysAndValues;
 
 namespace Firebase.Crashlytics.Tests {
 	// One test class: the Java side is one shared instance, so the tests run one after another.
@@ -17,6 +18,12 @@ namespace Firebase.Crashlytics.Tests {
 			java.collectionEnabled = null;
 			java.unsentReports.Clear ();
 			java.sentReports.Clear ();
+			java.crashedOnPreviousExecution = false;
+		}
+
+		bool ReportsWait ()
+		{
+			return ((Java.Lang.Boolean) crashlytics.CheckForUnsentReports ()!.Result!).BooleanValue ();
 		}
 
 		[Fact]
@@ -76,6 +83,59 @@ namespace Firebase.Crashlytics.Tests {
 			Assert.Equal (new string? [] { "line" }, report.log);
 			Assert.Equal (new Dictionary<string, string> { ["step"] = "1" }, report.keys);
 			Assert.Equal ("before", report.userId);
+		}
+	
+		[Fact]
+		public void SetCustomKeysSetsEveryPair ()
+		{
+			var javaKeys = new JavaKeysAndValues { keysAndValues = { ["plan"] = "pro", ["seats"] = "3" } };
+			var keysAndValues = Java.Lang.Object.GetObject<CustomKeysAndValues> (JNIEnv.NewLocalRef (javaKeys), JniHandleOwnership.TransferLocalRef);
+			crashlytics.SetCustomKey ("plan", "free");
+			crashlytics.SetCustomKeys (keysAndValues);
+			Assert.Equal (new Dictionary<string, string> { ["plan"] = "pro", ["seats"] = "3" }, java.keys);
+		}
+
+		[Fact]
+		public void CollectionOffHoldsReportsAndNullGoesBackToOn ()
+		{
+			crashlytics.SetCrashlyticsCollectionEnabled (false);
+			crashlytics.RecordException (new Java.Lang.Throwable ("held"));
+			crashlytics.SetCrashlyticsCollectionEnabled (new Java.Lang.Boolean (true));
+			crashlytics.RecordException (new Java.Lang.Throwable ("sent"));
+			Assert.Equal ("held", Assert.Single (java.unsentReports).message);
+			Assert.Equal ("sent", Assert.Single (java.sentReports).message);
+
+			crashlytics.SetCrashlyticsCollectionEnabled (false);
+			crashlytics.SetCrashlyticsCollectionEnabled ((Java.Lang.Boolean?) null);
+			Assert.Null (java.collectionEnabled);
+			crashlytics.RecordException (new Java.Lang.Throwable ("default"));
+			Assert.Equal ("default", java.sentReports [1].message);
+		}
+
+		[Fact]
+		public void UnsentReportsAreCheckedSentAndDeleted ()
+		{
+			crashlytics.SetCrashlyticsCollectionEnabled (false);
+			Assert.False (ReportsWait ());
+			crashlytics.RecordException (new Java.Lang.Throwable ("first"));
+			Assert.True (ReportsWait ());
+			crashlytics.SendUnsentReports ();
+			Assert.False (ReportsWait ());
+			Assert.Equal ("first", Assert.Single (java.sentReports).message);
+
+			crashlytics.RecordException (new Java.Lang.Throwable ("second"));
+			crashlytics.DeleteUnsentReports ();
+			Assert.False (ReportsWait ());
+			Assert.Single (java.sentReports);
+		}
+
+		[Fact]
+		public void DidCrashOnPreviousExecutionAnswersFromTheJavaSide ()
+		{
+			java.crashedOnPreviousExecution = true;
+			Assert.True (crashlytics.DidCrashOnPreviousExecution ());
+			java.crashedOnPreviousExecution = false;
+			Assert.False (crashlytics.DidCrashOnPreviousExecution ());
 		}
 	}
 }
