@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Android.Runtime;
 using Xunit;
 using JavaCrashlytics = com.google.firebase.crashlytics.FirebaseCrashlytics;
@@ -136,6 +138,38 @@ namespace Firebase.Crashlytics.Tests {
 			Assert.True (crashlytics.DidCrashOnPreviousExecution ());
 			java.crashedOnPreviousExecution = false;
 			Assert.False (crashlytics.DidCrashOnPreviousExecution ());
+		}
+	
+		// As the runtime does when Java calls into the object: the connector named by [Register] hands
+		// out the callback, which is called with the JNI env, the object's handle and the arguments.
+		static Delegate Connect (string method, params Type [] parameters)
+		{
+			var type = typeof (FirebaseCrashlytics);
+			var register = type.GetMethod (method, parameters)!.GetCustomAttribute<RegisterAttribute> ()!;
+			return (Delegate) type.GetMethod (register.Connector!, BindingFlags.NonPublic | BindingFlags.Static)!.Invoke (null, null)!;
+		}
+
+		[Fact]
+		public void JavaCallsReachTheManagedMethodsThroughTheirConnectors ()
+		{
+			var jnienv = IntPtr.Zero; // the stand-in has no JNI env of its own
+			IntPtr message = JNIEnv.NewString ("from java");
+			IntPtr key = JNIEnv.NewString ("count");
+			Connect ("Log", typeof (string)).DynamicInvoke (jnienv, crashlytics.Handle, message);
+			Connect ("SetCustomKey", typeof (string), typeof (int)).DynamicInvoke (jnienv, crashlytics.Handle, key, 3);
+			JNIEnv.DeleteLocalRef (message);
+			JNIEnv.DeleteLocalRef (key);
+			Assert.Equal (new string? [] { "from java" }, java.logLines);
+			Assert.Equal ("3", java.keys ["count"]);
+
+			java.crashedOnPreviousExecution = true;
+			Assert.True ((bool) Connect ("DidCrashOnPreviousExecution").DynamicInvoke (jnienv, crashlytics.Handle)!);
+
+			crashlytics.SetCrashlyticsCollectionEnabled (false);
+			crashlytics.RecordException (new Java.Lang.Throwable ("waiting"));
+			var handle = (IntPtr) Connect ("CheckForUnsentReports").DynamicInvoke (jnienv, crashlytics.Handle)!;
+			var task = Java.Lang.Object.GetObject<Android.Gms.Tasks.Task> (handle, JniHandleOwnership.TransferLocalRef)!;
+			Assert.True (((Java.Lang.Boolean) task.Result!).BooleanValue ());
 		}
 	}
 }
