@@ -86,7 +86,7 @@ namespace Firebase.Crashlytics.Tests {
 			Assert.Equal (new Dictionary<string, string> { ["step"] = "1" }, report.keys);
 			Assert.Equal ("before", report.userId);
 		}
-	
+
 		[Fact]
 		public void SetCustomKeysSetsEveryPair ()
 		{
@@ -139,7 +139,7 @@ namespace Firebase.Crashlytics.Tests {
 			java.crashedOnPreviousExecution = false;
 			Assert.False (crashlytics.DidCrashOnPreviousExecution ());
 		}
-	
+
 		// As the runtime does when Java calls into the object: the connector named by [Register] hands
 		// out the callback, which is called with the JNI env, the object's handle and the arguments.
 		static Delegate Connect (string method, params Type [] parameters)
