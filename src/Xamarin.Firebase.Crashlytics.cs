@@ -306,9 +306,8 @@ namespace Firebase.Crashlytics {
 			const string __id = "setCrashlyticsCollectionEnabled.(Ljava/lang/Boolean;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The cast to Java.Lang.Object picks the Handle of the peer object; a null Boolean
-				// is passed as a Java null rather than as false.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				// A null Boolean is passed as a Java null rather than as false.
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the Boolean peer alive until the Java call returns so its handle stays
