@@ -129,8 +129,7 @@ namespace Firebase.Crashlytics {
 		public virtual unsafe bool DidCrashOnPreviousExecution ()
 		{
 			const string __id = "didCrashOnPreviousExecution.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 #pragma warning disable 0169
